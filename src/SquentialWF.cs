@@ -1,0 +1,11 @@
+using System.Workflow.Activities;
+
+namespace ESKA.Workflow.Activities
+{
+    /// <summary>
+    /// The base of the application's form workflows.
+    /// </summary>
+    public class SquentialWF : SequentialWorkflowActivity
+    {
+    }
+}
